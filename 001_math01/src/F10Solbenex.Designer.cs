@@ -448,7 +448,7 @@ namespace math01
                 else
                 {
                     curr++;
-                    zhangfei01();
+                    zhangfei();
                 }
             }
             else
@@ -477,7 +477,7 @@ namespace math01
                 else
                 {
                     curr++;
-                    zhangfei01();
+                    zhangfei();
                 }
             }
             else
@@ -504,7 +504,7 @@ namespace math01
                 else
                 {
                     curr++;
-                    zhangfei01();
+                    zhangfei();
                 }
             }
             else
@@ -531,7 +531,7 @@ namespace math01
                 else
                 {
                     curr++;
-                    zhangfei01();
+                    zhangfei();
                 }
             }
             else
@@ -558,7 +558,7 @@ namespace math01
                 else
                 {
                     curr++;
-                    zhangfei01();
+                    zhangfei();
                 }
             }
             else
