@@ -245,7 +245,7 @@ namespace math01
                     result = num1 / num2;
                 }
             }
-            else if (level == 17)
+            else if (level == 18)
             {
                 op = " - ";
                 num1 = myRandom.createRandom(1001, 9999);
@@ -257,7 +257,7 @@ namespace math01
                     result = num1 - num2;
                 }
             }
-            else if (level == 18)
+            else if (level == 17)
             {
                 op = " + ";
                 num1 = myRandom.createRandom(1001, 9999);
