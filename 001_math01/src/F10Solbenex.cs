@@ -739,11 +739,14 @@ namespace math01
         private void button1_Click(object sender, EventArgs e)
         {
             int countTemp = questionNumberList.Count;
-            questionNumberList.Clear();
+            int[] numbersTemp = new int[countTemp];
             for (int i = 0; i < countTemp; i++)
             {
-                questionNumberList.Add(int.Parse(dataGridView4.Rows[i].Cells[1].Value.ToString()));
+                if (!int.TryParse(Convert.ToString(dataGridView4.Rows[i].Cells[1].Value), out numbersTemp[i]))
+                    return;
             }
+            questionNumberList.Clear();
+            questionNumberList.AddRange(numbersTemp);
 
             myQuestionNumber = new QuestionNumber(questionNumberList);
             FileStream myFileStream = new FileStream("questionnumber.dat", FileMode.Create);

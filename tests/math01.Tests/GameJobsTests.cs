@@ -304,6 +304,9 @@ namespace math01.Tests
                 game.Get<DataGridView>("dataGridView4").Rows[0].Cells[1].Value = "2";
                 game.Click("button1");
                 Assert.Equal(2, Game.Read<QuestionNumber>("questionnumber.dat").QuestionNumber01[0]);
+                game.Get<DataGridView>("dataGridView4").Rows[1].Cells[1].Value = "x";
+                game.Click("button1");
+                Assert.Equal(2, Game.Read<QuestionNumber>("questionnumber.dat").QuestionNumber01[0]);
 
                 game.Click("label68");
                 game.Click("label30");
