@@ -45,7 +45,7 @@ namespace math01
         {
             try
             {
-                byte[] decKey = Encoding.UTF8.GetBytes(decryptKey);
+                byte[] decKey = Encoding.UTF8.GetBytes(decryptKey.Substring(0, 8));
                 byte[] decVector = Keys;
                 byte[] byteDecode = Convert.FromBase64String(decryptString);
                 DESCryptoServiceProvider cryptoProvider = new DESCryptoServiceProvider();

@@ -23,5 +23,12 @@ namespace math01.Tests
                 Assert.True(game.Showing("panel9"));
             }
         }
+
+        [Fact]
+        public void DecryptionTakesTheKeyAsEncryptionDoes()
+        {
+            Encrypt encrypt = new Encrypt();
+            Assert.Equal("ABCD1234", encrypt.DecryptDES(encrypt.EncryptDES("ABCD1234", "keyof10chr"), "keyof10chr"));
+        }
     }
 }
