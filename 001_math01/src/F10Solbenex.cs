@@ -275,10 +275,12 @@ namespace math01
 
         private void label46_Click(object sender, EventArgs e)
         {
-            if (textBox2.Text.CompareTo(password) == 0 && textBox3.Text.CompareTo(textBox4.Text) == 0)
+            if (textBox2.Text.CompareTo(password) == 0 && textBox3.Text.CompareTo(textBox4.Text) == 0
+                && textBox4.Text.Length > 0 && textBox4.Text.Length < 9)
             {
                 // change password.dat
                 myPassword.Password01 = textBox4.Text;
+                password = textBox4.Text;
                 FileStream myFileStream = new FileStream("password.dat", FileMode.Create);
                 BinaryFormatter myBinaryFormatter = new BinaryFormatter();
                 myBinaryFormatter.Serialize(myFileStream, myPassword);
