@@ -45,8 +45,14 @@ namespace math01
                 {
                     FileStream fs = new FileStream("levelrewarditems.dat", FileMode.Open);
                     BinaryFormatter bf = new BinaryFormatter();
-                    levelRewardItemsList = bf.Deserialize(fs) as List<LevelRewardItems>;
-                    fs.Close();
+                    try
+                    {
+                        levelRewardItemsList = bf.Deserialize(fs) as List<LevelRewardItems>;
+                    }
+                    finally
+                    {
+                        fs.Close();
+                    }
                     while (dataGridView2.Rows.Count <= (levelRewardItemsList.Count()))
                     {
                         dataGridView2.Rows.Add();
@@ -73,8 +79,14 @@ namespace math01
             {
                 FileStream fs = new FileStream("record01.dat", FileMode.Open);
                 BinaryFormatter bf = new BinaryFormatter();
-                logsList = bf.Deserialize(fs) as List<logs>;
-                fs.Close();
+                try
+                {
+                    logsList = bf.Deserialize(fs) as List<logs>;
+                }
+                finally
+                {
+                    fs.Close();
+                }
             }
             else
             {
@@ -367,10 +379,11 @@ namespace math01
         private void timerclose()
         {
             {
-                FileStream fs = new FileStream("record01.dat", FileMode.Create);
+                MemoryStream fs = new MemoryStream();
                 BinaryFormatter bf = new BinaryFormatter();
                 logsList.Add(new logs(DateTime.Now.ToString("yyyy-MM-dd   HH:mm:ss "), levelName, period, calculateLevelRewardItem));
                 bf.Serialize(fs, logsList);
+                File.WriteAllBytes("record01.dat", fs.ToArray());
                 fs.Close();
             }
             timer1.Enabled = false;

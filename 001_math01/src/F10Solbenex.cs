@@ -573,9 +573,10 @@ namespace math01
                         (bool)dataGridView3.Rows[i].Cells[5].Value));
                 }
             }
-            FileStream myFileStream = new FileStream("record01.dat", FileMode.Create);
+            MemoryStream myFileStream = new MemoryStream();
             BinaryFormatter myBinaryFormatter = new BinaryFormatter();
             myBinaryFormatter.Serialize(myFileStream, logsList);
+            File.WriteAllBytes("record01.dat", myFileStream.ToArray());
             myFileStream.Close();
 
             int icounter = 0;

@@ -24,12 +24,18 @@ namespace math01
             p = new int[12];
             i = 0;
             string line;
-            while ((line = sr.ReadLine()) != null)
+            try
             {
-                p[i] = Convert.ToInt32(line);
-                i++;
+                while ((line = sr.ReadLine()) != null)
+                {
+                    p[i] = Convert.ToInt32(line);
+                    i++;
+                }
             }
-            sr.Close();
+            finally
+            {
+                sr.Close();
+            }
         }
         public int[] getP()
         {

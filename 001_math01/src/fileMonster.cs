@@ -24,15 +24,21 @@ namespace math01
             StreamReader sr = new StreamReader(_fileName);
             i = 0;
             string line;
-            while ((line = sr.ReadLine()) != null)
+            try
             {
-                i++;
-                if (i % 2 == 0)
+                while ((line = sr.ReadLine()) != null)
                 {
-                    monsters[i / 2] = Convert.ToInt32(line);
+                    i++;
+                    if (i % 2 == 0)
+                    {
+                        monsters[i / 2] = Convert.ToInt32(line);
+                    }
                 }
             }
-            sr.Close();
+            finally
+            {
+                sr.Close();
+            }
         }
          public int[] getMonsters()
          {
