@@ -68,7 +68,7 @@ namespace math01
                 num2_1 = num2 / 10;
                 num2_2 = num2 % 10;
                 result = num1 + num2;
-                while ((result < 20 || result > 100) || (num1_1 + num2_1 > 10) || (num1_2 + num2_2 > 10)) {
+                while ((result < 20 || result > 100) || (num1_1 + num2_1 > 9) || (num1_2 + num2_2 > 9)) {
                     num1 = myRandom.createRandom(11, 99);
                     num2 = myRandom.createRandom(11, 99);
 
