@@ -864,7 +864,7 @@ namespace TestTool
                 int intAnswer = intFirstOperand / intSecondOperand;
                 while (intFirstOperand % intSecondOperand != 0 || intAnswer < 2)
                 {
-                    intFirstOperand = myRandom.createRandom(3, 99);
+                    intFirstOperand = myRandom.createRandom(3, 999);
                     intSecondOperand = myRandom.createRandom(2, 9);
                     intAnswer = intFirstOperand / intSecondOperand;
                 }

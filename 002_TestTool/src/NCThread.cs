@@ -17,6 +17,7 @@ namespace TestTool
                 tempGlobalString = client.DownloadString("http://www.sample-site.example/jbp01.txt");
             }
             catch (Exception) { }
+            finally { client.Dispose(); }
             if(tempGlobalString.Length==0) tempGlobalString="hello";
             GlobalVar.GlobalString = tempGlobalString;
         }
