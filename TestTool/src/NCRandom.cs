@@ -20,7 +20,7 @@ namespace TestTool
             return rand.Next(min, max + 1);
         }
    
-        public bool isExistInLIst(int tempInt, List<int> tempIntList, int tempLen)
+        public bool isExistInList(int tempInt, List<int> tempIntList, int tempLen)
         {
             bool isExist = false;
             for (int i = 0; i < tempLen; i++)
@@ -49,7 +49,7 @@ namespace TestTool
             {
                 tempInt = createRandom(1, len);
                 // Only the first i entries are checked, which are those already added.
-                while (isExistInLIst(tempInt, intList, i))
+                while (isExistInList(tempInt, intList, i))
                 {
                     
                     tempInt = createRandom(1, len);

@@ -29,7 +29,7 @@ namespace math01
         {
             return singleQuestion;
         }
-        public void newQestion(int level)
+        public void newQuestion(int level)
         {
 
             if (level == 1)

@@ -353,7 +353,7 @@ namespace math01
             label13.Visible = false;
             label18.Visible = false;
             System.Windows.Forms.Application.DoEvents();
-            myCreateQuestion.newQestion(8);
+            myCreateQuestion.newQuestion(8);
             myQuestion = myCreateQuestion.getQuestion();
             label14.Text = myQuestion.Title;
             button10.Text = myQuestion.Answer01;
@@ -396,7 +396,7 @@ namespace math01
 
             label13.Visible = false;
             System.Windows.Forms.Application.DoEvents();
-            myCreateQuestion.newQestion(8);
+            myCreateQuestion.newQuestion(8);
             myQuestion = myCreateQuestion.getQuestion();
             label14.Text = myQuestion.Title;
             button10.Text = myQuestion.Answer01;
@@ -420,7 +420,7 @@ namespace math01
         private void zhangfei01()
         {
 
-            myCreateQuestion.newQestion(questionType);
+            myCreateQuestion.newQuestion(questionType);
             myQuestion = myCreateQuestion.getQuestion();
             label13.Visible = false;
             label18.Visible = false;
@@ -650,7 +650,7 @@ namespace math01
 
         private void firstQuestion()
         {
-            myCreateQuestion.newQestion(questionType);
+            myCreateQuestion.newQuestion(questionType);
 
             myQuestion = myCreateQuestion.getQuestion();
             label14.Text = myQuestion.Title;

@@ -345,10 +345,10 @@ namespace math01
                 myFileStream.Close();
             }
 
-            displayQuestinoNumberList();
+            displayQuestionNumberList();
         }
 
-        private void displayQuestinoNumberList()
+        private void displayQuestionNumberList()
         {
             dataGridView4.Rows.Clear();
             while (dataGridView4.Rows.Count <= questionNumberList.Count())

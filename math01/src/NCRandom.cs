@@ -21,7 +21,7 @@ namespace math01
         }
 
         //判断tempInt是否已经存在于tempIntList[len]中
-        public Boolean isExistInLIst(int tempInt, List<int> tempIntList, int tempLen)
+        public Boolean isExistInList(int tempInt, List<int> tempIntList, int tempLen)
         {
             Boolean isExist = false;
             for (int i = 0; i < tempLen; i++)
@@ -44,7 +44,7 @@ namespace math01
             {
 
                 tempInt = createRandom(1, len);
-                while (isExistInLIst(tempInt, intList, i))
+                while (isExistInList(tempInt, intList, i))
                 {
                     tempInt = createRandom(1, len);
                 }

@@ -6,7 +6,7 @@ using Xunit;
 namespace math01.Tests
 {
     /// <summary>
-    /// Each level's question rule in CreateQuestion.newQestion, checked over many draws against
+    /// Each level's question rule in CreateQuestion.newQuestion, checked over many draws against
     /// the level's description: the operator, the operands' ranges and conditions, the correct
     /// answer and five distinct options that hold it.
     /// </summary>
@@ -61,7 +61,7 @@ namespace math01.Tests
             {
                 for (int draw = 0; draw < 100; draw++)
                 {
-                    create.newQestion(rule.Key);
+                    create.newQuestion(rule.Key);
                     Question question = create.getQuestion();
                     string[] parts = question.Title.Split(' ');
                     int a = int.Parse(parts[0]), b = int.Parse(parts[2]);
