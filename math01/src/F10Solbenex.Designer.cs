@@ -59,11 +59,11 @@ namespace math01
                     }
                     for (int i = 0; i < levelRewardItemsList.Count(); i++)
                     {
-                        LevelRewardItems lvlrwdi = new LevelRewardItems();
-                        lvlrwdi = levelRewardItemsList[i];
+                        LevelRewardItems myLevelRewardItems = new LevelRewardItems();
+                        myLevelRewardItems = levelRewardItemsList[i];
                         dataGridView2.Rows[i].Cells[0].Value = i.ToString();
-                        dataGridView2.Rows[i].Cells[1].Value = lvlrwdi.Level01;
-                        dataGridView2.Rows[i].Cells[2].Value = lvlrwdi.RewardItem01;
+                        dataGridView2.Rows[i].Cells[1].Value = myLevelRewardItems.Level01;
+                        dataGridView2.Rows[i].Cells[2].Value = myLevelRewardItems.RewardItem01;
                     }
                 }
             }
@@ -379,12 +379,12 @@ namespace math01
         private void timerclose()
         {
             {
-                MemoryStream fs = new MemoryStream();
+                MemoryStream ms = new MemoryStream();
                 BinaryFormatter bf = new BinaryFormatter();
                 logsList.Add(new logs(DateTime.Now.ToString("yyyy-MM-dd   HH:mm:ss "), levelName, period, calculateLevelRewardItem));
-                bf.Serialize(fs, logsList);
-                File.WriteAllBytes("record01.dat", fs.ToArray());
-                fs.Close();
+                bf.Serialize(ms, logsList);
+                File.WriteAllBytes("record01.dat", ms.ToArray());
+                ms.Close();
             }
             timer1.Enabled = false;
             hideAllPanels();
@@ -707,14 +707,14 @@ namespace math01
             }
             for (int j = logsList.Count() - 1; j >= 0; j--)
             {
-                logs l = new logs();
-                l = logsList[j];
+                logs myLog = new logs();
+                myLog = logsList[j];
                 dataGridView1.Rows[i].Cells[0].Value = i + 1;
-                dataGridView1.Rows[i].Cells[1].Value = l.LevelName;
-                dataGridView1.Rows[i].Cells[2].Value = l.Date01;
-                dataGridView1.Rows[i].Cells[3].Value = l.Period;
-                dataGridView1.Rows[i].Cells[4].Value = l.RewardItem;
-                dataGridView1.Rows[i].Cells[5].Value = l.IsUsed;
+                dataGridView1.Rows[i].Cells[1].Value = myLog.LevelName;
+                dataGridView1.Rows[i].Cells[2].Value = myLog.Date01;
+                dataGridView1.Rows[i].Cells[3].Value = myLog.Period;
+                dataGridView1.Rows[i].Cells[4].Value = myLog.RewardItem;
+                dataGridView1.Rows[i].Cells[5].Value = myLog.IsUsed;
                 i++;
             }
             hideAllPanels();
@@ -723,11 +723,11 @@ namespace math01
             panel2.BringToFront();
             checkBox1.Checked = false;
             comboBox5.Items.Clear();
-            for (int examineIsReward = 0; examineIsReward < rewardList.Count(); examineIsReward++)
+            for (int j = 0; j < rewardList.Count(); j++)
             {
 
 
-                comboBox5.Items.Add(rewardList[examineIsReward]);
+                comboBox5.Items.Add(rewardList[j]);
 
 
 

@@ -573,11 +573,11 @@ namespace math01
                         (bool)dataGridView3.Rows[i].Cells[5].Value));
                 }
             }
-            MemoryStream myFileStream = new MemoryStream();
+            MemoryStream myMemoryStream = new MemoryStream();
             BinaryFormatter myBinaryFormatter = new BinaryFormatter();
-            myBinaryFormatter.Serialize(myFileStream, logsList);
-            File.WriteAllBytes("record01.dat", myFileStream.ToArray());
-            myFileStream.Close();
+            myBinaryFormatter.Serialize(myMemoryStream, logsList);
+            File.WriteAllBytes("record01.dat", myMemoryStream.ToArray());
+            myMemoryStream.Close();
 
             int icounter = 0;
             dataGridView3.Rows.Clear();
