@@ -59,8 +59,7 @@ namespace math01
                     }
                     for (int i = 0; i < levelRewardItemsList.Count(); i++)
                     {
-                        LevelRewardItems myLevelRewardItems = new LevelRewardItems();
-                        myLevelRewardItems = levelRewardItemsList[i];
+                        LevelRewardItems myLevelRewardItems = levelRewardItemsList[i];
                         dataGridView2.Rows[i].Cells[0].Value = i.ToString();
                         dataGridView2.Rows[i].Cells[1].Value = myLevelRewardItems.Level01;
                         dataGridView2.Rows[i].Cells[2].Value = myLevelRewardItems.RewardItem01;
@@ -707,8 +706,7 @@ namespace math01
             }
             for (int j = logsList.Count() - 1; j >= 0; j--)
             {
-                logs myLog = new logs();
-                myLog = logsList[j];
+                logs myLog = logsList[j];
                 dataGridView1.Rows[i].Cells[0].Value = i + 1;
                 dataGridView1.Rows[i].Cells[1].Value = myLog.LevelName;
                 dataGridView1.Rows[i].Cells[2].Value = myLog.Date01;

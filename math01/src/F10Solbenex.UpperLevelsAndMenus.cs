@@ -392,8 +392,7 @@ namespace math01
             }
             for (int j = logsList.Count() - 1; j >= 0; j--)
             {
-                logs myLog = new logs();
-                myLog = logsList[j];
+                logs myLog = logsList[j];
                 dataGridView3.Rows[i].Cells[0].Value = i + 1;
                 dataGridView3.Rows[i].Cells[1].Value = myLog.LevelName;
                 dataGridView3.Rows[i].Cells[2].Value = myLog.Date01;

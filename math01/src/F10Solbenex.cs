@@ -447,10 +447,8 @@ namespace math01
         private void timer1_Tick(object sender, EventArgs e)
         {
             timer1_counter += 1;
-            int secCounter;
-            secCounter = timer1_counter % 60;
-            int minCounter;
-            minCounter = timer1_counter / 60;
+            int secCounter = timer1_counter % 60;
+            int minCounter = timer1_counter / 60;
             label20.Text = "Time:    " + minCounter.ToString() + ":" + secCounter.ToString();
             label15.Text = "Time:    " + minCounter.ToString() + ":" + secCounter.ToString();
             period = minCounter.ToString() + ":" + secCounter.ToString();
@@ -504,8 +502,7 @@ namespace math01
             }
             for (int i = 0; i < levelRewardItemsList.Count(); i++)
             {
-                LevelRewardItems myLevelRewardItems = new LevelRewardItems();
-                myLevelRewardItems = levelRewardItemsList[i];
+                LevelRewardItems myLevelRewardItems = levelRewardItemsList[i];
                 dataGridView2.Rows[i].Cells[0].Value = i.ToString();
                 dataGridView2.Rows[i].Cells[1].Value = myLevelRewardItems.Level01;
                 dataGridView2.Rows[i].Cells[2].Value = myLevelRewardItems.RewardItem01;
@@ -586,7 +583,7 @@ namespace math01
                 dataGridView3.Rows.Add();
             }
 
-            logs myLogsTemp=new logs();
+            logs myLogsTemp;
             for (int i = logsList.Count()-1; i >= 0; i--)
             {
                 myLogsTemp = logsList[i];
@@ -608,7 +605,7 @@ namespace math01
             {
                 dataGridView1.Rows.Add();
             }
-            logs myLogsTemp = new logs();
+            logs myLogsTemp;
             if (checkBox1.Checked)
             {
                 for (int i = logsList.Count() - 1; i >= 0; i--)
@@ -651,7 +648,7 @@ namespace math01
             {
                 dataGridView1.Rows.Add();
             }
-            logs myLogsTemp = new logs();
+            logs myLogsTemp;
             if (checkBox1.Checked)
             {
                 for (int i = logsList.Count() - 1; i >= 0; i--)
@@ -696,7 +693,7 @@ namespace math01
             {
                 dataGridView1.Rows.Add();
             }
-            logs myLogsTemp = new logs();
+            logs myLogsTemp;
             if (checkBox1.Checked)
             {
                 for (int i = logsList.Count() - 1; i >= 0; i--)
