@@ -33,9 +33,7 @@ namespace TestTool
         }
         public bool ifExist(string filename)
         {
-            bool tempFlag=false;
-            tempFlag = File.Exists(filename);
-            return tempFlag;
+            return File.Exists(filename);
 
         }
         /// <summary>

@@ -966,7 +966,7 @@ namespace TestTool
             }
             // Percentage is rounded to two decimals. For example, 7 correct out of 9 gives 77.78.
             // With no questions the division is 0/0, which gives NaN rather than throwing.
-            intPercentage = Math.Round(((double)intCorrect / (double)questionList.Count() * 100F), 2);
+            intPercentage = Math.Round(((double)intCorrect / questionList.Count() * 100F), 2);
             
         }
 
