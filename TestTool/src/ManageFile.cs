@@ -18,7 +18,7 @@ namespace TestTool
         
         private int intCorrect;
         private int intWrong;
-        private double intPercentage;
+        private double dblPercentage;
 
         private string[] tempAnswer = new string[5];
         private List<int> randomList = new List<int>();
@@ -33,7 +33,7 @@ namespace TestTool
         private string fileName;
 
         private List<Record> tempRecordList = new List<Record>();
-        private List<Record> tempRecordList01 = new List<Record>();
+        private List<Record> levelRecordList = new List<Record>();
 
         private int questionNumber = 10;
 
@@ -93,22 +93,22 @@ namespace TestTool
         /// </summary>
         public void writeRecordToFile(string _fileName)
         {
-            string strQuestion;
+            string strRecord;
 
             StreamWriter sw = new StreamWriter(_fileName);
             
             for (int iCounter = 0; iCounter < recordList.Count(); iCounter++)
             {
-                strQuestion = "";
+                strRecord = "";
                 // Nine spaces are added before cutting to 3 characters, so short values are padded
                 // to the full column width. A level of more than 3 digits would be cut, and the
                 // row would no longer read back as written.
-                strQuestion += (recordList[iCounter].Level + "         ").Substring(0, 3);
+                strRecord += (recordList[iCounter].Level + "         ").Substring(0, 3);
                 // Same padding rule for the 10-character score column. For example, 85 becomes
                 // "85" followed by eight spaces.
-                strQuestion += (recordList[iCounter].Score.ToString() + "         ").Substring(0, 10);
-                strQuestion += recordList[iCounter].Time;
-                sw.WriteLine(strQuestion);
+                strRecord += (recordList[iCounter].Score.ToString() + "         ").Substring(0, 10);
+                strRecord += recordList[iCounter].Time;
+                sw.WriteLine(strRecord);
             }
             sw.Close();
         }
@@ -125,14 +125,14 @@ namespace TestTool
         }
 
         /// <summary>
-        /// Fills tempRecordList01 with the given level's records, ordered by score from highest to
+        /// Fills levelRecordList with the given level's records, ordered by score from highest to
         /// lowest, using repeated selection of the maximum. Records of other levels are left out.
         /// With no match, the result is empty.
         /// </summary>
         public void setLevelRecordList(int level)
         {
             tempRecordList.Clear();
-            tempRecordList01.Clear();
+            levelRecordList.Clear();
             int intMax = 0;
             int intMaxIndex = 0;
 
@@ -157,7 +157,7 @@ namespace TestTool
                         intMax = tempRecordList[iCounter].Score;
                     }
                 }
-                tempRecordList01.Add(tempRecordList[intMaxIndex]);
+                levelRecordList.Add(tempRecordList[intMaxIndex]);
                 tempRecordList.RemoveAt(intMaxIndex);
             }
 
@@ -902,7 +902,7 @@ namespace TestTool
         {
             gradeList.Clear();
             intCorrect = 0;
-            intPercentage = 0;
+            dblPercentage = 0;
             intWrong = 0;
             for (int iCounter = 0; iCounter < questionList.Count(); iCounter++)
             {
@@ -966,7 +966,7 @@ namespace TestTool
             }
             // Percentage is rounded to two decimals. For example, 7 correct out of 9 gives 77.78.
             // With no questions the division is 0/0, which gives NaN rather than throwing.
-            intPercentage = Math.Round(((double)intCorrect / questionList.Count() * 100F), 2);
+            dblPercentage = Math.Round(((double)intCorrect / questionList.Count() * 100F), 2);
             
         }
 
@@ -975,7 +975,7 @@ namespace TestTool
         /// </summary>
         public string getStrGrade()
         {
-            return "Score : " +  intCorrect + "/" + gradeList.Count() + "        Percentage : " + intPercentage + " % ";
+            return "Score : " +  intCorrect + "/" + gradeList.Count() + "        Percentage : " + dblPercentage + " % ";
         }
 
         /// <summary>
@@ -1074,30 +1074,30 @@ namespace TestTool
 
         public List<Grade> getGradeList()
         {
-            List<Grade> tempQList = new List<Grade>();
+            List<Grade> tempList = new List<Grade>();
             for (int iCounter = 0; iCounter < gradeList.Count(); iCounter++)
-                tempQList.Add(gradeList[iCounter]);
-            return tempQList;
+                tempList.Add(gradeList[iCounter]);
+            return tempList;
         }
 
         public List<Record> getRecordList()
         {
-            List<Record> tempQList = new List<Record>();
+            List<Record> tempList = new List<Record>();
             for (int iCounter = 0; iCounter < recordList.Count(); iCounter++)
-                tempQList.Add(recordList[iCounter]);
-            return tempQList;
+                tempList.Add(recordList[iCounter]);
+            return tempList;
         }
 
         /// <summary>
         /// Holds the result of the latest setLevelRecordList call, and is empty before the first
         /// call.
         /// </summary>
-        public List<Record> getTempRecordList01()
+        public List<Record> getLevelRecordList()
         {
-            List<Record> tempQList = new List<Record>();
-            for (int iCounter = 0; iCounter < tempRecordList01.Count(); iCounter++)
-                tempQList.Add(tempRecordList01[iCounter]);
-            return tempQList;
+            List<Record> tempList = new List<Record>();
+            for (int iCounter = 0; iCounter < levelRecordList.Count(); iCounter++)
+                tempList.Add(levelRecordList[iCounter]);
+            return tempList;
         }
 
     }

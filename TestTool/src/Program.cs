@@ -99,7 +99,7 @@ namespace TestTool
                 records.writeRecordToFile(RecordFile);
                 records.setLevelRecordList(level);
                 Console.WriteLine("Scores of level " + level + ", best first:");
-                foreach (Record record in records.getTempRecordList01())
+                foreach (Record record in records.getLevelRecordList())
                     printRecord(record);
             }
             return 0;

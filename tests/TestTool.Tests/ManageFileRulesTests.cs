@@ -61,8 +61,8 @@ namespace TestTool.Tests
             ManageFile loaded = new ManageFile(path);
             loaded.loadRecord();
             loaded.setLevelRecordList(3);
-            Assert.Equal(new[] { "second", "first", "third" }, loaded.getTempRecordList01().Select(r => r.Time));
-            Assert.Equal(new[] { 8, 5, 5 }, loaded.getTempRecordList01().Select(r => r.Score));
+            Assert.Equal(new[] { "second", "first", "third" }, loaded.getLevelRecordList().Select(r => r.Time));
+            Assert.Equal(new[] { 8, 5, 5 }, loaded.getLevelRecordList().Select(r => r.Score));
             Assert.Equal(4, loaded.getRecordList()[1].Level);
         }
     }
