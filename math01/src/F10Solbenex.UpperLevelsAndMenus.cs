@@ -271,7 +271,7 @@ namespace math01
             label_level31.BorderStyle = BorderStyle.FixedSingle;
         }
         /// <summary>
-        /// Only the last level is gated. If isPass fails for the registration file, the
+        /// Gated like levels 07 and 08. If isPass fails for the registration file, the
         /// registration panel opens with this computer's ID filled in, and the level does not
         /// start.
         /// </summary>
@@ -482,7 +482,7 @@ namespace math01
                 // Each wrong answer adds two questions to the target, so a level of 10 with one
                 // mistake needs 12.
                 total = total + 2;
-                // label18 is only ever made visible here; neither branch hides it again.
+                // label18 stays shown until the next question or screen hides it.
                 label18.Visible = true;
             }
             // Both counters are refreshed after every check, right or wrong.
